@@ -4,8 +4,7 @@ using UnityEngine;
 public class rotation : MonoBehaviour {
 	public virtual void Update () {
 		var speed = 2.0f;
-		Quaternion targetRotation;
-		targetRotation = Quaternion.Euler(0, 0, (Time.time * 50));
+		var targetRotation = Quaternion.Euler(0, 0, (Time.time * 50));
 		transform.rotation = Quaternion.Slerp(transform.rotation, targetRotation, (Time.deltaTime * speed));
 	}
 	public virtual void Main () {
